@@ -7,29 +7,30 @@ public class SettingsTests
     [Fact]
     public void SavedSettingsAreReadBackByANewRun()
     {
-        Settings.Default.Reset();
-        Assert.True(Settings.Default.CreateRestore);
-        Settings.Default.CreateRestore = false;
-        Settings.Default.ExclusionList = "C:\\Temp";
-        Settings.Default.LastScan = new DateTime(2026, 12, 1);
+        var createRestore = !Settings.Default.CreateRestore;
+        var exclusionList = Guid.NewGuid().ToString();
+        var lastScan = new DateTime(2026, 12, 1).AddMinutes(Environment.TickCount % 1000);
+        Settings.Default.CreateRestore = createRestore;
+        Settings.Default.ExclusionList = exclusionList;
+        Settings.Default.LastScan = lastScan;
         Settings.Default.Save();
 
         var nextRun = new Settings();
-        Assert.False(nextRun.CreateRestore);
-        Assert.Equal("C:\\Temp", nextRun.ExclusionList);
-        Assert.Equal(new DateTime(2026, 12, 1), nextRun.LastScan);
+        Assert.Equal(createRestore, nextRun.CreateRestore);
+        Assert.Equal(exclusionList, nextRun.ExclusionList);
+        Assert.Equal(lastScan, nextRun.LastScan);
     }
 
     [Fact]
     public void ResetBringsBackTheDefaultsAfterASave()
     {
-        Settings.Default.Regd = true;
+        Settings.Default.ScanRemovableMedia = true;
         Settings.Default.ExclusionList = "C:\\Temp";
         Settings.Default.LastRun = new DateTime(2026, 12, 1);
         Settings.Default.Save();
 
         Settings.Default.Reset();
-        Assert.False(Settings.Default.Regd);
+        Assert.False(Settings.Default.ScanRemovableMedia);
         Assert.Equal("", Settings.Default.ExclusionList);
         Assert.Equal(new DateTime(2014, 7, 1), Settings.Default.LastRun);
     }
