@@ -102,7 +102,7 @@ public class ExpiryNoticeFormTests
     }
 
     [Fact]
-    public void TrustedModeChangesOnlyTheRequestCodeCaption()
+    public void TrustedModeCaptionStillReportsRequestCode()
     {
         var form = new ExpiryNoticeForm(45, true);
         form.Show();
