@@ -48,33 +48,33 @@ public sealed partial class ExpiryNoticeForm : Form
         _btnRequestCode.Text = isTrustedMode ? ResourceStrings.LocalizedText259() : ResourceStrings.LocalizedText187();
         _btnOk.Text = ResourceStrings.LocalizedText251();
 
-        ((Control)_lblServer).Text = ResourceStrings.LocalizedText092();
+        _lblServer.Text = ResourceStrings.LocalizedText092();
         _linkForum.Text = ResourceStrings.LocalizedText182();
 
-        ((Control)_lblDaystxt).Text = daysLeft.ToString();
-        ((Control)_lblCaption).Text = string.Format(ResourceStrings.LocalizedText180(), daysLeft);
+        _lblDaystxt.Text = daysLeft.ToString();
+        _lblCaption.Text = string.Format(ResourceStrings.LocalizedText180(), daysLeft);
 
-        ((Control)_lblSafeMode).Text = string.Format(ResourceStrings.LocalizedText188(), LabelSetup.LabelName);
-        ((Control)_lblStopSafeMode).Text = string.Format(ResourceStrings.LocalizedText181(), LabelSetup.LabelName);
-        ((Control)_lblTrustedMode).Text = string.Format(ResourceStrings.LocalizedText190(), LabelSetup.LabelName);
+        _lblSafeMode.Text = string.Format(ResourceStrings.LocalizedText188(), LabelSetup.LabelName);
+        _lblStopSafeMode.Text = string.Format(ResourceStrings.LocalizedText181(), LabelSetup.LabelName);
+        _lblTrustedMode.Text = string.Format(ResourceStrings.LocalizedText190(), LabelSetup.LabelName);
 
-        ((Control)_lblInfo).Text = ResourceStrings.LocalizedText189();
-        ((Control)_lblInstall).Text = ResourceStrings.LocalizedText103();
-        ((Control)_lblDayCaption).Text = ResourceStrings.LocalizedText096();
-        ((Control)_lblStop1).Text = ResourceStrings.LocalizedText186();
-        ((Control)_lblButtons).Text = ResourceStrings.LocalizedText185();
+        _lblInfo.Text = ResourceStrings.LocalizedText189();
+        _lblInstall.Text = ResourceStrings.LocalizedText103();
+        _lblDayCaption.Text = ResourceStrings.LocalizedText096();
+        _lblStop1.Text = ResourceStrings.LocalizedText186();
+        _lblButtons.Text = ResourceStrings.LocalizedText185();
 
 
         // This block runs after the one above, so for labels set in both, these texts are the ones
         // shown.
         _lblCaption.Values.Text = string.Format(ResourceStrings.LocalizedText192(), daysLeft);
-        ((Control)_lblInfo).Text = ResourceStrings.LocalizedText193();
-        ((Control)_lblServer).Text = ResourceStrings.LocalizedText194();
-        ((Control)_lblInstall).Text = ResourceStrings.LocalizedText191();
-        ((Control)_lblDay).Text = ResourceStrings.LocalizedText195();
-        ((Control)_lblStop1).Text = ResourceStrings.LocalizedText196();
-        ((Control)_lblSafeMode).Text = string.Format(ResourceStrings.LocalizedText200(), LabelSetup.LabelName);
-        ((Control)_lblButtons).Text = ResourceStrings.LocalizedText183();
+        _lblInfo.Text = ResourceStrings.LocalizedText193();
+        _lblServer.Text = ResourceStrings.LocalizedText194();
+        _lblInstall.Text = ResourceStrings.LocalizedText191();
+        _lblDay.Text = ResourceStrings.LocalizedText195();
+        _lblStop1.Text = ResourceStrings.LocalizedText196();
+        _lblSafeMode.Text = string.Format(ResourceStrings.LocalizedText200(), LabelSetup.LabelName);
+        _lblButtons.Text = ResourceStrings.LocalizedText183();
 
         var cultureInfo = Mutual.MyCultureInfo();
         // Font overrides apply only when a culture is returned; each branch changes just the
@@ -100,28 +100,28 @@ public sealed partial class ExpiryNoticeForm : Form
         // For example, 45 days gives orange.
         if (daysLeft < 0)
         {
-            ((Control)_lblDay).Text = ResourceStrings.LocalizedText089();
-            ((Control)_lblDaystxt).Text = ResourceStrings.LocalizedText090();
-            ((Control)_lblDay).ForeColor = Color.Red;
-            ((Control)_lblDaystxt).ForeColor = Color.Red;
+            _lblDay.Text = ResourceStrings.LocalizedText089();
+            _lblDaystxt.Text = ResourceStrings.LocalizedText090();
+            _lblDay.ForeColor = Color.Red;
+            _lblDaystxt.ForeColor = Color.Red;
         }
         else if (daysLeft < 30)
         {
-            ((Control)_lblDay).Text = ResourceStrings.LocalizedText232();
-            ((Control)_lblDay).ForeColor = Color.Green;
-            ((Control)_lblDaystxt).ForeColor = Color.Green;
+            _lblDay.Text = ResourceStrings.LocalizedText232();
+            _lblDay.ForeColor = Color.Green;
+            _lblDaystxt.ForeColor = Color.Green;
         }
         else if (daysLeft < 60)
         {
-            ((Control)_lblDay).Text = ResourceStrings.LocalizedText175();
-            ((Control)_lblDay).ForeColor = Color.Orange;
-            ((Control)_lblDaystxt).ForeColor = Color.Orange;
+            _lblDay.Text = ResourceStrings.LocalizedText175();
+            _lblDay.ForeColor = Color.Orange;
+            _lblDaystxt.ForeColor = Color.Orange;
         }
         else
         {
-            ((Control)_lblDay).Text = ResourceStrings.LocalizedText089();
-            ((Control)_lblDay).ForeColor = Color.Red;
-            ((Control)_lblDaystxt).ForeColor = Color.Red;
+            _lblDay.Text = ResourceStrings.LocalizedText089();
+            _lblDay.ForeColor = Color.Red;
+            _lblDaystxt.ForeColor = Color.Red;
         }
 
         // The image thresholds (0, 20, 40, 60) differ from the colour thresholds above, so 35 days
@@ -177,16 +177,16 @@ public sealed partial class ExpiryNoticeForm : Form
         switch (param)
         {
             case 0:
-                _pictureBox1.Image = (Image)ImageResources.LoadImage060();
+                _pictureBox1.Image = ImageResources.LoadImage060();
                 break;
             case 1:
-                _pictureBox1.Image = (Image)ImageResources.LoadImage061();
+                _pictureBox1.Image = ImageResources.LoadImage061();
                 break;
             case 2:
-                _pictureBox1.Image = (Image)ImageResources.LoadImage062();
+                _pictureBox1.Image = ImageResources.LoadImage062();
                 break;
             case 3:
-                _pictureBox1.Image = (Image)ImageResources.LoadImage063();
+                _pictureBox1.Image = ImageResources.LoadImage063();
                 break;
         }
     }
@@ -293,33 +293,33 @@ public sealed partial class ExpiryNoticeForm : Form
         //
         // _lblCaption
         //
-        ((Control)_lblCaption).Location = new Point(45, 7);
-        ((Control)_lblCaption).Name = ResourceKeys.bgr(-934249203);
-        ((Control)_lblCaption).Size = new Size(194, 27);
+        _lblCaption.Location = new Point(45, 7);
+        _lblCaption.Name = ResourceKeys.bgr(-934249203);
+        _lblCaption.Size = new Size(194, 27);
         _lblCaption.StateCommon.ShortText.Color1 = Color.Red;
         _lblCaption.StateCommon.ShortText.Font = new Font(ResourceKeys.bgr(-934251880), 12.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
         _lblCaption.StateCommon.ShortText.TextH = PaletteRelativeAlign.Center;
         _lblCaption.StateCommon.ShortText.TextV = PaletteRelativeAlign.Far;
-        ((Control)_lblCaption).TabIndex = 2;
+        _lblCaption.TabIndex = 2;
         _lblCaption.Values.Text = ResourceKeys.bgr(-934258627);
         //
         // _lblInfo
         //
-        ((Control)_lblInfo).AutoSize = false;
-        ((Control)_lblInfo).Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
-        ((Control)_lblInfo).ForeColor = Color.Black;
-        ((Control)_lblInfo).Location = new Point(12, 36);
-        ((Control)_lblInfo).Margin = new Padding(0);
-        ((Control)_lblInfo).Name = ResourceKeys.bgr(-934258685);
-        ((Control)_lblInfo).Size = new Size(277, 65);
+        _lblInfo.AutoSize = false;
+        _lblInfo.Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+        _lblInfo.ForeColor = Color.Black;
+        _lblInfo.Location = new Point(12, 36);
+        _lblInfo.Margin = new Padding(0);
+        _lblInfo.Name = ResourceKeys.bgr(-934258685);
+        _lblInfo.Size = new Size(277, 65);
         _lblInfo.StateCommon.Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
         _lblInfo.StateCommon.TextColor = Color.Black;
-        ((Control)_lblInfo).Text = ResourceKeys.bgr(-934258577);
+        _lblInfo.Text = ResourceKeys.bgr(-934258577);
         //
         // _pictureBox1
         //
         _pictureBox1.BackColor = Color.Transparent;
-        _pictureBox1.Image = (Image)ImageResources.LoadImage060();
+        _pictureBox1.Image = ImageResources.LoadImage060();
         _pictureBox1.Location = new Point(4, 250);
         _pictureBox1.Name = ResourceKeys.bgr(-934258488);
         _pictureBox1.Size = new Size(139, 33);
@@ -329,120 +329,120 @@ public sealed partial class ExpiryNoticeForm : Form
         //
         // _lblDaystxt
         //
-        ((Control)_lblDaystxt).AutoSize = false;
-        ((Control)_lblDaystxt).Font = new Font(ResourceKeys.bgr(-934251880), 14.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-        ((Control)_lblDaystxt).ForeColor = Color.Red;
-        ((Control)_lblDaystxt).Location = new Point(0, 191);
-        ((Control)_lblDaystxt).Name = ResourceKeys.bgr(-934258476);
-        ((Control)_lblDaystxt).Size = new Size(145, 25);
+        _lblDaystxt.AutoSize = false;
+        _lblDaystxt.Font = new Font(ResourceKeys.bgr(-934251880), 14.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+        _lblDaystxt.ForeColor = Color.Red;
+        _lblDaystxt.Location = new Point(0, 191);
+        _lblDaystxt.Name = ResourceKeys.bgr(-934258476);
+        _lblDaystxt.Size = new Size(145, 25);
         _lblDaystxt.StateCommon.Font = new Font(ResourceKeys.bgr(-934251880), 14.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
         _lblDaystxt.StateCommon.TextColor = Color.Red;
-        ((Control)_lblDaystxt).Text = ResourceKeys.bgr(-934258395);
-        ((Label)_lblDaystxt).TextAlign = ContentAlignment.TopCenter;
+        _lblDaystxt.Text = ResourceKeys.bgr(-934258395);
+        _lblDaystxt.TextAlign = ContentAlignment.TopCenter;
         //
         // _lblServer
         //
-        ((Control)_lblServer).AutoSize = false;
-        ((Control)_lblServer).Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-        ((Control)_lblServer).ForeColor = Color.Black;
-        ((Control)_lblServer).Location = new Point(0, 230);
-        ((Control)_lblServer).Name = ResourceKeys.bgr(-934258376);
-        ((Control)_lblServer).Size = new Size(145, 19);
+        _lblServer.AutoSize = false;
+        _lblServer.Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+        _lblServer.ForeColor = Color.Black;
+        _lblServer.Location = new Point(0, 230);
+        _lblServer.Name = ResourceKeys.bgr(-934258376);
+        _lblServer.Size = new Size(145, 19);
         _lblServer.StateCommon.Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
         _lblServer.StateCommon.TextColor = Color.Black;
-        ((Control)_lblServer).Text = ResourceKeys.bgr(-934254056);
-        ((Label)_lblServer).TextAlign = ContentAlignment.TopCenter;
+        _lblServer.Text = ResourceKeys.bgr(-934254056);
+        _lblServer.TextAlign = ContentAlignment.TopCenter;
         //
         // _lblInstall
         //
-        ((Control)_lblInstall).AutoSize = false;
-        ((Control)_lblInstall).Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-        ((Control)_lblInstall).ForeColor = Color.Black;
-        ((Control)_lblInstall).Location = new Point(0, 175);
-        ((Control)_lblInstall).Name = ResourceKeys.bgr(-934258424);
-        ((Control)_lblInstall).Size = new Size(145, 13);
+        _lblInstall.AutoSize = false;
+        _lblInstall.Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+        _lblInstall.ForeColor = Color.Black;
+        _lblInstall.Location = new Point(0, 175);
+        _lblInstall.Name = ResourceKeys.bgr(-934258424);
+        _lblInstall.Size = new Size(145, 13);
         _lblInstall.StateCommon.Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
         _lblInstall.StateCommon.TextColor = Color.Black;
-        ((Control)_lblInstall).Text = ResourceKeys.bgr(-934258408);
-        ((Label)_lblInstall).TextAlign = ContentAlignment.TopCenter;
+        _lblInstall.Text = ResourceKeys.bgr(-934258408);
+        _lblInstall.TextAlign = ContentAlignment.TopCenter;
         //
         // _lblDay
         //
-        ((Control)_lblDay).AutoSize = false;
-        ((Control)_lblDay).Font = new Font(ResourceKeys.bgr(-934251880), 14.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-        ((Control)_lblDay).ForeColor = Color.Red;
-        ((Control)_lblDay).Location = new Point(0, 141);
-        ((Control)_lblDay).Name = ResourceKeys.bgr(-934258329);
-        ((Control)_lblDay).Size = new Size(145, 25);
+        _lblDay.AutoSize = false;
+        _lblDay.Font = new Font(ResourceKeys.bgr(-934251880), 14.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+        _lblDay.ForeColor = Color.Red;
+        _lblDay.Location = new Point(0, 141);
+        _lblDay.Name = ResourceKeys.bgr(-934258329);
+        _lblDay.Size = new Size(145, 25);
         _lblDay.StateCommon.Font = new Font(ResourceKeys.bgr(-934251880), 14.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
         _lblDay.StateCommon.TextColor = Color.Red;
-        ((Control)_lblDay).Text = ResourceKeys.bgr(-934255142);
-        ((Label)_lblDay).TextAlign = ContentAlignment.TopCenter;
+        _lblDay.Text = ResourceKeys.bgr(-934255142);
+        _lblDay.TextAlign = ContentAlignment.TopCenter;
         //
         // _lblDayCaption
         //
-        ((Control)_lblDayCaption).AutoSize = false;
-        ((Control)_lblDayCaption).Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-        ((Control)_lblDayCaption).ForeColor = Color.Black;
-        ((Control)_lblDayCaption).Location = new Point(0, 106);
-        ((Control)_lblDayCaption).Name = ResourceKeys.bgr(-934258317);
-        ((Control)_lblDayCaption).Size = new Size(145, 32);
+        _lblDayCaption.AutoSize = false;
+        _lblDayCaption.Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+        _lblDayCaption.ForeColor = Color.Black;
+        _lblDayCaption.Location = new Point(0, 106);
+        _lblDayCaption.Name = ResourceKeys.bgr(-934258317);
+        _lblDayCaption.Size = new Size(145, 32);
         _lblDayCaption.StateCommon.Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
         _lblDayCaption.StateCommon.TextColor = Color.Black;
-        ((Control)_lblDayCaption).Text = ResourceKeys.bgr(-934258340);
-        ((Label)_lblDayCaption).TextAlign = ContentAlignment.MiddleCenter;
+        _lblDayCaption.Text = ResourceKeys.bgr(-934258340);
+        _lblDayCaption.TextAlign = ContentAlignment.MiddleCenter;
         //
         // _lblStop1
         //
-        ((Control)_lblStop1).AutoSize = false;
-        ((Control)_lblStop1).Font = new Font(ResourceKeys.bgr(-934251880), 11.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-        ((Control)_lblStop1).ForeColor = Color.Red;
-        ((Control)_lblStop1).Location = new Point(165, 100);
-        ((Control)_lblStop1).Name = ResourceKeys.bgr(-934258255);
-        ((Control)_lblStop1).Size = new Size(315, 40);
+        _lblStop1.AutoSize = false;
+        _lblStop1.Font = new Font(ResourceKeys.bgr(-934251880), 11.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+        _lblStop1.ForeColor = Color.Red;
+        _lblStop1.Location = new Point(165, 100);
+        _lblStop1.Name = ResourceKeys.bgr(-934258255);
+        _lblStop1.Size = new Size(315, 40);
         _lblStop1.StateCommon.Font = new Font(ResourceKeys.bgr(-934251880), 11.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
         _lblStop1.StateCommon.TextColor = Color.Red;
-        ((Control)_lblStop1).Text = ResourceKeys.bgr(-934258304);
-        ((Label)_lblStop1).TextAlign = ContentAlignment.TopCenter;
+        _lblStop1.Text = ResourceKeys.bgr(-934258304);
+        _lblStop1.TextAlign = ContentAlignment.TopCenter;
         //
         // _lblSafeMode
         //
-        ((Control)_lblSafeMode).AutoSize = false;
-        ((Control)_lblSafeMode).Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
-        ((Control)_lblSafeMode).ForeColor = Color.Black;
-        ((Control)_lblSafeMode).Location = new Point(165, 145);
-        ((Control)_lblSafeMode).Name = ResourceKeys.bgr(-934258181);
-        ((Control)_lblSafeMode).Size = new Size(315, 52);
+        _lblSafeMode.AutoSize = false;
+        _lblSafeMode.Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+        _lblSafeMode.ForeColor = Color.Black;
+        _lblSafeMode.Location = new Point(165, 145);
+        _lblSafeMode.Name = ResourceKeys.bgr(-934258181);
+        _lblSafeMode.Size = new Size(315, 52);
         _lblSafeMode.StateCommon.Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
         _lblSafeMode.StateCommon.TextColor = Color.Black;
-        ((Control)_lblSafeMode).Text = ResourceKeys.bgr(-934258229);
-        ((Label)_lblSafeMode).TextAlign = ContentAlignment.TopCenter;
+        _lblSafeMode.Text = ResourceKeys.bgr(-934258229);
+        _lblSafeMode.TextAlign = ContentAlignment.TopCenter;
         //
         // _lblTrustedMode
         //
-        ((Control)_lblTrustedMode).AutoSize = false;
-        ((Control)_lblTrustedMode).Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
-        ((Control)_lblTrustedMode).ForeColor = Color.Black;
-        ((Control)_lblTrustedMode).Location = new Point(165, 264);
-        ((Control)_lblTrustedMode).Name = ResourceKeys.bgr(-934257027);
-        ((Control)_lblTrustedMode).Size = new Size(315, 26);
+        _lblTrustedMode.AutoSize = false;
+        _lblTrustedMode.Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+        _lblTrustedMode.ForeColor = Color.Black;
+        _lblTrustedMode.Location = new Point(165, 264);
+        _lblTrustedMode.Name = ResourceKeys.bgr(-934257027);
+        _lblTrustedMode.Size = new Size(315, 26);
         _lblTrustedMode.StateCommon.Font = new Font(ResourceKeys.bgr(-934251880), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
         _lblTrustedMode.StateCommon.TextColor = Color.Black;
-        ((Control)_lblTrustedMode).Text = ResourceKeys.bgr(-934257039);
-        ((Label)_lblTrustedMode).TextAlign = ContentAlignment.TopCenter;
+        _lblTrustedMode.Text = ResourceKeys.bgr(-934257039);
+        _lblTrustedMode.TextAlign = ContentAlignment.TopCenter;
         //
         // _lblButtons
         //
-        ((Control)_lblButtons).AutoSize = false;
-        ((Control)_lblButtons).Font = new Font(ResourceKeys.bgr(-934251880), 11.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-        ((Control)_lblButtons).ForeColor = Color.Green;
-        ((Control)_lblButtons).Location = new Point(165, 241);
-        ((Control)_lblButtons).Name = ResourceKeys.bgr(-934256990);
-        ((Control)_lblButtons).Size = new Size(315, 20);
+        _lblButtons.AutoSize = false;
+        _lblButtons.Font = new Font(ResourceKeys.bgr(-934251880), 11.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+        _lblButtons.ForeColor = Color.Green;
+        _lblButtons.Location = new Point(165, 241);
+        _lblButtons.Name = ResourceKeys.bgr(-934256990);
+        _lblButtons.Size = new Size(315, 20);
         _lblButtons.StateCommon.Font = new Font(ResourceKeys.bgr(-934251880), 11.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
         _lblButtons.StateCommon.TextColor = Color.Green;
-        ((Control)_lblButtons).Text = ResourceKeys.bgr(-934256976);
-        ((Label)_lblButtons).TextAlign = ContentAlignment.TopCenter;
+        _lblButtons.Text = ResourceKeys.bgr(-934256976);
+        _lblButtons.TextAlign = ContentAlignment.TopCenter;
         //
         // _linkForum
         //
@@ -453,23 +453,23 @@ public sealed partial class ExpiryNoticeForm : Form
         _linkForum.Name = ResourceKeys.bgr(-934257003);
         _linkForum.Size = new Size(210, 26);
         _linkForum.TabIndex = 97;
-        ((Label)_linkForum).TabStop = true;
+        _linkForum.TabStop = true;
         _linkForum.Text = ResourceKeys.bgr(-934256922);
         _linkForum.TextAlign = ContentAlignment.MiddleCenter;
         _linkForum.LinkClicked += Link_Forum;
         //
         // _lblStopSafeMode
         //
-        ((Control)_lblStopSafeMode).AutoSize = false;
-        ((Control)_lblStopSafeMode).Font = new Font(ResourceKeys.bgr(-934251880), 8f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-        ((Control)_lblStopSafeMode).ForeColor = Color.White;
-        ((Control)_lblStopSafeMode).Location = new Point(290, 342);
-        ((Control)_lblStopSafeMode).Name = ResourceKeys.bgr(-934256960);
-        ((Control)_lblStopSafeMode).Size = new Size(210, 39);
+        _lblStopSafeMode.AutoSize = false;
+        _lblStopSafeMode.Font = new Font(ResourceKeys.bgr(-934251880), 8f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+        _lblStopSafeMode.ForeColor = Color.White;
+        _lblStopSafeMode.Location = new Point(290, 342);
+        _lblStopSafeMode.Name = ResourceKeys.bgr(-934256960);
+        _lblStopSafeMode.Size = new Size(210, 39);
         _lblStopSafeMode.StateCommon.Font = new Font(ResourceKeys.bgr(-934251880), 8f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
         _lblStopSafeMode.StateCommon.TextColor = Color.White;
-        ((Control)_lblStopSafeMode).Text = ResourceKeys.bgr(-934256851);
-        ((Label)_lblStopSafeMode).TextAlign = ContentAlignment.MiddleCenter;
+        _lblStopSafeMode.Text = ResourceKeys.bgr(-934256851);
+        _lblStopSafeMode.TextAlign = ContentAlignment.MiddleCenter;
         //
         // _btnRequestCode
         //
@@ -502,7 +502,7 @@ public sealed partial class ExpiryNoticeForm : Form
         //
         AutoScaleDimensions = new SizeF(6f, 13f);
         AutoScaleMode = AutoScaleMode.Font;
-        BackgroundImage = (Image)ImageResources.LoadImage044();
+        BackgroundImage = ImageResources.LoadImage044();
         BackgroundImageLayout = ImageLayout.Stretch;
         ClientSize = new Size(500, 414);
         Controls.Add(_btnRequestCode);
