@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 internal sealed class PrimaryActionButton : Button
 {
-    internal void wk(EventHandler handler)
+    internal void AddClickHandler(EventHandler handler)
     {
         Click += handler;
     }
@@ -11,7 +11,7 @@ internal sealed class PrimaryActionButton : Button
 
 internal sealed class SecondaryActionButton : Button
 {
-    internal void ahj(EventHandler handler)
+    internal void AddClickHandler(EventHandler handler)
     {
         Click += handler;
     }
@@ -19,7 +19,7 @@ internal sealed class SecondaryActionButton : Button
 
 internal sealed class TertiaryActionButton : Button
 {
-    internal void cbs(EventHandler handler)
+    internal void AddClickHandler(EventHandler handler)
     {
         Click += handler;
     }

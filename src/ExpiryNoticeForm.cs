@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -478,7 +477,7 @@ public sealed partial class ExpiryNoticeForm : Form
         _btnRequestCode.Name = ResourceKeys.bgr(-934253675);
         _btnRequestCode.Size = new Size(150, 34);
         _btnRequestCode.TabIndex = 105;
-        _btnRequestCode.cbs(new EventHandler((sender, e) => EnterEvent(ExpiryAction.RequestCode)));
+        _btnRequestCode.AddClickHandler((sender, e) => EnterEvent(ExpiryAction.RequestCode));
         //
         // _btnReboot
         //
@@ -487,7 +486,7 @@ public sealed partial class ExpiryNoticeForm : Form
         _btnReboot.Name = ResourceKeys.bgr(-934256889);
         _btnReboot.Size = new Size(150, 34);
         _btnReboot.TabIndex = 104;
-        _btnReboot.ahj(new EventHandler((sender, e) => EnterEvent(ExpiryAction.Reboot)));
+        _btnReboot.AddClickHandler((sender, e) => EnterEvent(ExpiryAction.Reboot));
         //
         // _btnOk
         //
@@ -496,7 +495,7 @@ public sealed partial class ExpiryNoticeForm : Form
         _btnOk.Name = ResourceKeys.bgr(-934256875);
         _btnOk.Size = new Size(150, 34);
         _btnOk.TabIndex = 103;
-        _btnOk.wk(new EventHandler((sender, e) => EnterEvent(ExpiryAction.Ok)));
+        _btnOk.AddClickHandler((sender, e) => EnterEvent(ExpiryAction.Ok));
         //
         // ExpiryNoticeForm
         //
