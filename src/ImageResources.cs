@@ -855,8 +855,7 @@ internal sealed class ImageResources
             // The base name from ResourceKeys.bgr must match the embedded resources of this
             // assembly. If no neutral resource set is found under that name, the first lookup
             // throws MissingManifestResourceException, not this constructor.
-            ResourceManager manager = new ResourceManager(ResourceKeys.bgr(-934262831), typeof(ImageResources).Assembly);
-            resourceMan = manager;
+            resourceMan = new ResourceManager(ResourceKeys.bgr(-934262831), typeof(ImageResources).Assembly);
         }
         return resourceMan;
     }
