@@ -169,11 +169,11 @@ public sealed partial class ExpiryNoticeForm : Form
     /// <summary>
     ///     Устанавливает фоновое изображение
     /// </summary>
-    /// <param name="param"></param>
-    private void SetImageBackgroundTask(int param)
+    /// <param name="imageIndex"></param>
+    private void SetImageBackgroundTask(int imageIndex)
     {
         // Values outside 0–3 leave the current image unchanged.
-        switch (param)
+        switch (imageIndex)
         {
             case 0:
                 _pictureBox1.Image = ImageResources.LoadImage060();
